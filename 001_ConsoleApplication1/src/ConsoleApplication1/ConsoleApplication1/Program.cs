@@ -1,0 +1,13 @@
+using System;
+
+namespace ConsoleApplication1Cs
+{
+    class Program
+    {
+        static void Main(string[] args)
+        {
+            Console.WriteLine("Hej");
+            Console.ReadLine();
+        }
+    }
+}
