@@ -4,7 +4,7 @@ namespace ConsoleApplication1Js
 {
 	public class Program
 	{
-		public static void main(string[] args)
+		public static void Main(string[] args)
         {
         	System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(com.ms.vjsharp.lang.ObjectImpl).TypeHandle);
         	Console.WriteLine("Hej");
