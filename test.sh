@@ -2,8 +2,7 @@
 # Runs each program with Enter on standard input; each must print exactly Hej.
 passed=0 failed=0
 for project in 001_ConsoleApplication1/src/ConsoleApplication1/ConsoleApplication1 002_part/src; do
-  dotnet build -v q --nologo "$project" > /dev/null
-  out=$(echo | dotnet run --no-build --project "$project")
+  out=$(dotnet build -v q --nologo "$project" > /dev/null && echo | dotnet run --no-build --project "$project")
   if [ "$out" = Hej ]; then passed=$((passed + 1)); else failed=$((failed + 1)); echo "FAIL $project: $out"; fi
 done
 echo "$passed passed, $failed failed"
