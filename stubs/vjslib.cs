@@ -1,4 +1,4 @@
-// Stand-in for the Visual J# runtime library, vjslib.dll: only what 002_part calls.
+// Stand-in for the Visual J# runtime library, vjslib.dll: only what ConsoleApplication1Js calls.
 using System;
 
 namespace com.ms.vjsharp.cor
